@@ -23,7 +23,7 @@ namespace PelleDor
             // arguments are ignored, and without one no page loads.
             if (arguments.Count() > 1)
             {
-                Browser.Address = arguments[1].ToString();
+                Browser.Address = arguments[1];
             }
         }
     }
